@@ -12,7 +12,7 @@ public partial class mainscenecode1 : MonoBehaviour {
 		
 		pubvar.myinttmp=pubvar.myint;
 			pubvar.myScreenW = Screen.width;
-			xxx.AdjScale();
+			guitool.AdjScale();
 			#region pubvar.mydic\
 		pubvar.mydic.wid[1]=1;pubvar.mydic.engword[1]="absorb";pubvar.mydic.chnword[1]="(v.)吸收";pubvar.mydic.fn[1]="absorb";pubvar.mydic.avoiditems[1]="";pubvar.mydic.rankx[1]=1;pubvar.mydic.preferitems[1]="";
 pubvar.mydic.wid[2]=2;pubvar.mydic.engword[2]="accessory";pubvar.mydic.chnword[2]="(n.或adj.)配件；附件；附屬的";pubvar.mydic.fn[2]="accessory";pubvar.mydic.avoiditems[2]="";pubvar.mydic.rankx[2]=1;pubvar.mydic.preferitems[2]="";
@@ -564,13 +564,13 @@ pubvar.mydic.wid[545]=545 ;pubvar.mydic.engword[545]="genetically"; pubvar.mydic
 		pubvar.stringOfEmail=PlayerPrefs.GetString("PlayerEmail");
 		pubvar.stringOfPwd=PlayerPrefs.GetString("stringOfPwd");
 		tmpTogg=0;
-		pubvar.aa1=xxx.MakeTex(2,2,new Color32(200,200,200,255));
-		pubvar.aa2=xxx.MakeTex(2,2,new Color32(243,246,250,255));
-		pubvar.aa3=xxx.MakeTex(2,2,new Color32(227,238,252,255));
-		pubvar.aa4=xxx.MakeTex(2,2,new Color32(236,230,222,255));
-		pubvar.aa5=xxx.MakeTex(2,2,new Color32(242,242,242,255));
+		pubvar.aa1=guitool.MakeTex(2,2,new Color32(200,200,200,255));
+		pubvar.aa2=guitool.MakeTex(2,2,new Color32(243,246,250,255));
+		pubvar.aa3=guitool.MakeTex(2,2,new Color32(227,238,252,255));
+		pubvar.aa4=guitool.MakeTex(2,2,new Color32(236,230,222,255));
+		pubvar.aa5=guitool.MakeTex(2,2,new Color32(242,242,242,255));
 		
-		pubvar.aa6=xxx.MakeTex(2,2,new Color(0,1,0,0.5f));
+		pubvar.aa6=guitool.MakeTex(2,2,new Color(0,1,0,0.5f));
 		
 		guiStyle4.normal.background=pubvar.aa4;
 		guiStyle4.hover.background=pubvar.aa5;

@@ -76,7 +76,7 @@ public class mainscenecode1tests {
 
 	[Fact]
 	public void MakeTex_fills_every_pixel () {
-		Texture2D t = xxx.MakeTex(3, 2, new Color(1, 0, 0, 1));
+		Texture2D t = guitool.MakeTex(3, 2, new Color(1, 0, 0, 1));
 		for (int y = 0; y < 2; y++) {
 			for (int x = 0; x < 3; x++) {
 				Assert.Equal("255,0,0,255", rgba(t, x, y));

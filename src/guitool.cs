@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class xxx {
+public class guitool {
 	// the screen width the GUI was laid out for
 	const float refScreenW = 1280f;
 
