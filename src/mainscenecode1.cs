@@ -576,8 +576,8 @@ pubvar.mydic.wid[545]=545 ;pubvar.mydic.engword[545]="genetically"; pubvar.mydic
 		guiStyle4.hover.background=pubvar.aa5;
 		guiStyle4.active.background=pubvar.aa3;
 		
-		Vector2 kk=testGUIskin.customStyles[0].contentOffset;
-		kk.x=50;
-		testGUIskin.customStyles[0].contentOffset=kk;
+		Vector2 offset=testGUIskin.customStyles[0].contentOffset;
+		offset.x=50;
+		testGUIskin.customStyles[0].contentOffset=offset;
 	}
 }
